@@ -133,9 +133,9 @@ namespace Prebib
             // Child forms opened from this window are looked up by name in the MDI parent and
             // closed together with it, so they do not outlive this window.
             if (PomocniProgrami.isOpen("frmBlagdani"))
-                this.MdiParent.MdiChildren[PomocniProgrami.indeksForme("frmBlagdani")].Close();
+                Application.OpenForms[PomocniProgrami.indeksForme("frmBlagdani")].Close();
             if (PomocniProgrami.isOpen("Uredi4"))
-                this.MdiParent.MdiChildren[PomocniProgrami.indeksForme("Uredi4")].Close();
+                Application.OpenForms[PomocniProgrami.indeksForme("Uredi4")].Close();
 
             // Both LINQ to SQL contexts are owned by this form. Nothing may query them after this
             // point.
@@ -556,7 +556,7 @@ namespace Prebib
                 strPom.Remove(0, strPom.Length);
                 strPom.Append(@"{\rtf1\ansi\ansicpg852\deff0\deflang1050");
                 strPom.Append(@"{\fonttbl" + @"{\f0\fswiss\fprq2\fcharset238 {\*\name Verdana;} Verdana CE;}}");
-                strPom.Append(@"{\colortbl" + @"{\red0\green0\blue0;}{\red255\green0\blue0;}{\red0\green128\blue0;}{\red0\green0\blue128;}}");
+                strPom.Append(@"{\colortbl" + @"\red0\green0\blue0;\red255\green0\blue0;\red0\green128\blue0;\red0\green0\blue128;}");
                 strPom.Append(@"\li300\ri300\f0\fs24");
 
                 //--- Upiši vrijeme u message box -----------------------------

@@ -88,7 +88,7 @@ namespace Prebib
                 if (!frmKK.IsDisposed)
                     frmKK.Close();
                 if (PomocniProgrami.isOpen("Uredi2"))
-                    this.MdiParent.MdiChildren[PomocniProgrami.indeksForme("Uredi2")].Close();
+                    Application.OpenForms[PomocniProgrami.indeksForme("Uredi2")].Close();
                 db.Dispose();
                 // This form still counts as a child while it closes, so fewer than 2 means no
                 // other child window is open.
@@ -495,7 +495,7 @@ namespace Prebib
             StringBuilder sb = new StringBuilder(500);
             sb.Append(@"{\rtf1\ansi\ansicpg852\deff0\deflang1050");
             sb.Append(@"{\fonttbl{\f0\fswiss\fprq2\fcharset238 Verdana}}");
-            sb.Append(@"{\colortbl{\red0\green0\blue0;}{\red255\green0\blue0;}{\red0\green128\blue0;}{\red0\green0\blue128;}}");
+            sb.Append(@"{\colortbl\red0\green0\blue0;\red255\green0\blue0;\red0\green128\blue0;\red0\green0\blue128;}");
             sb.Append(@"\li300\ri300\f0\fs24");
             sb.Append(@"{\b\fs30\cf1 " + lista[0].Naslov_knjige + paragraf + "}");
             sb.Append(@"{\b\fs40 " + lista[0].Broj_poglavlja + "}");

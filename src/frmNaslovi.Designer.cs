@@ -114,7 +114,7 @@ namespace Prebib {
 
 		private void frmNaslovi_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e) {
 			try {
-				if (PomocniProgrami.isOpen("Uredi3")) this.MdiParent.MdiChildren[PomocniProgrami.indeksForme("Uredi3")].Close();
+				if (PomocniProgrami.isOpen("Uredi3")) System.Windows.Forms.Application.OpenForms[PomocniProgrami.indeksForme("Uredi3")].Close();
 				db1.Dispose();
 				db3.Dispose();
 				if (this.MdiParent.MdiChildren.Length < 2) {
@@ -248,7 +248,7 @@ namespace Prebib {
           }
         }
         intBrojNaslova = 0;
-        intPozicija = 0;
+        intPozicija = 1;
         
         string traziti = txtPojam.Text;
         foreach (System.Windows.Forms.TreeNode node in TreeView1.Nodes) {
@@ -350,7 +350,7 @@ namespace Prebib {
 
         sb.Append(@"{\rtf1\ansi\ansicpg852\deff0\deflang1050");
         sb.Append(@"{\fonttbl{\f0\fswiss\fprq2\fcharset238 Verdana}}");
-        sb.Append(@"{\colortbl{\red0\green0\blue0;}{\red255\green0\blue0;}{\red0\green128\blue0;}{\red0\green0\blue128;}}");
+        sb.Append(@"{\colortbl\red0\green0\blue0;\red255\green0\blue0;\red0\green128\blue0;\red0\green0\blue128;}");
         sb.Append(@"\li300\ri300\f0\fs24");
         sb.Append(@"{\b\fs30\cf1 " + lstOdabrani[0].Naslov_knjige + e + "}");
         sb.Append(@"{\b\fs25\cf3 " + strOdabraniNaslov + e + "}");

@@ -111,9 +111,9 @@ public partial class frmTrazi2 : Form
                 if (PomocniProgrami.isOpen("Izvjestaj"))
 					frmIzvjestaj.Close();
 				if (PomocniProgrami.isOpen("Uredi1"))
-					MdiParent.MdiChildren[PomocniProgrami.indeksForme("Uredi1")].Close();
+					Application.OpenForms[PomocniProgrami.indeksForme("Uredi1")].Close();
                 if (PomocniProgrami.isOpen("Uredi3"))
-                    MdiParent.MdiChildren[PomocniProgrami.indeksForme("Uredi3")].Close();
+                    Application.OpenForms[PomocniProgrami.indeksForme("Uredi3")].Close();
 				db.Dispose();
 				// When no other child remains, the main menu panel comes back and the toolbar is
 				// hidden.
