@@ -43,7 +43,6 @@ namespace Prebib
             this.dgvPoruke.Name = "dgvPoruke";
             this.dgvPoruke.Size = new System.Drawing.Size(960, 400);
             this.dgvPoruke.TabIndex = 0;
-            this.dgvPoruke.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dgvPoruke_UserDeletingRow);
             // 
             // colKratica
             // 

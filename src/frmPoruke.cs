@@ -12,7 +12,7 @@ namespace Prebib
     public partial class frmPoruke : Form
     {
         Prebib3 db = new Prebib3("Data Source=|DataDirectory|\\Prebib3.sdf;Password=YOUR_DB_PASSWORD;Persist Security Info=True");
-        List<tblFavorites> obrisane = new List<tblFavorites>();
+        List<tblFavorites> spremljene = new List<tblFavorites>();
 
         public frmPoruke()
         {
@@ -23,7 +23,8 @@ namespace Prebib
         {
             try
             {
-                foreach (tblFavorites fav in db.tblFavorites.OrderBy(f => f.RedakID))
+                spremljene = db.tblFavorites.OrderBy(f => f.RedakID).ToList();
+                foreach (tblFavorites fav in spremljene)
                 {
                     int i = dgvPoruke.Rows.Add(fav.KraticaKnjige, fav.Poglavlje, fav.PocRedak, fav.KrajRedak, fav.Tekst, fav.RedakID);
                     dgvPoruke.Rows[i].Tag = fav;
@@ -37,16 +38,11 @@ namespace Prebib
             }
         }
 
-        private void dgvPoruke_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
-        {
-            if (e.Row.Tag != null)
-                obrisane.Add((tblFavorites)e.Row.Tag);
-        }
-
         private void cmdSpremi_Click(object sender, EventArgs e)
         {
             try
             {
+                List<tblFavorites> prikazane = new List<tblFavorites>();
                 foreach (DataGridViewRow red in dgvPoruke.Rows)
                 {
                     if (red.IsNewRow)
@@ -65,10 +61,12 @@ namespace Prebib
                     fav.PocRedak = Convert.ToInt32(red.Cells["colPocRedak"].Value);
                     fav.KrajRedak = Convert.ToInt32(red.Cells["colKrajRedak"].Value);
                     fav.Tekst = Convert.ToString(red.Cells["colTekst"].Value);
+                    prikazane.Add(fav);
                 }
-                db.tblFavorites.DeleteAllOnSubmit(obrisane);
+                // Poruke kojih više nema u tablici brišu se iz baze.
+                db.tblFavorites.DeleteAllOnSubmit(spremljene.Except(prikazane));
                 db.SubmitChanges();
-                obrisane.Clear();
+                spremljene = prikazane;
                 MessageBox.Show("Pozdravne poruke su spremljene.", "Obavijest");
             }
             catch (Exception ex)

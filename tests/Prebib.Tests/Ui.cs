@@ -6,6 +6,9 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
+// The forms share Application's static state and GDI+ text rendering: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Prebib.Tests
 {
     /// <summary>
