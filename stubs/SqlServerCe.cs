@@ -4,7 +4,6 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Text;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 

@@ -26,7 +26,7 @@ namespace Prebib.Tests
             };
         }
 
-        static string Citanja(DateTime datum, Func<Form, bool> dijalog = null)
+        static string Citanja(DateTime datum, Func<Form, bool> dijalog = null, Action<frmCitanja> zatim = null)
         {
             string tekst = null;
             Ui.Pokreni(() =>
@@ -36,19 +36,25 @@ namespace Prebib.Tests
                 Ui.Poruke.Clear();
                 Datum(citanja, datum);
                 tekst = Ui.TekstUreda(main, "Uredi4");
+                if (zatim != null)
+                    zatim(citanja);
             }, dijalog);
             return tekst;
         }
 
         [Fact]
-        public void NedjeljaDosasca_TekstCitanjaBezIzbora()
+        public void NedjeljaDosasca_TekstCitanjaBezIzboraIKopiranjeKratica()
         {
-            string tekst = Citanja(new DateTime(2026, 12, 13), f => { throw new InvalidOperationException("dijalog " + f.Name); });
+            string kratice = null;
+            string tekst = Citanja(new DateTime(2026, 12, 13), f => { throw new InvalidOperationException("dijalog " + f.Name); },
+                citanja => { citanja.cmdCopy.PerformClick(); kratice = Clipboard.GetText(); });
             Assert.StartsWith("13. prosinca 2026.\nnedjelja u 3. tjednu Došašća  u godini B", tekst);
             Assert.Contains("Prvo čitanje: Iz 61,1-2.10-11\nIzaija\n61  1", tekst);
             Assert.Contains("Evanđelje: Iv 1,6-8.19-28\nEvanđelje po Ivanu\n1  6", tekst);
             Assert.Contains(" 28", tekst);
-            Assert.Empty(Ui.Poruke);
+            Assert.Equal("Iz 61,1-2.10-11\nLk 1,46-50.53-54\n1 Sol 5,16-24\nIv 1,6-8.19-28\n", kratice);
+            Assert.Single(Ui.Poruke);
+            Assert.StartsWith("Kratice misnih čitanja su spremljene u Clipboard.", Ui.Poruke[0]);
         }
 
         [Theory]
