@@ -43,7 +43,7 @@ namespace Prebib
             this.nudGodina.Name = "nudGodina";
             this.nudGodina.Size = new System.Drawing.Size(80, 22);
             this.nudGodina.TabIndex = 1;
-            this.nudGodina.Value = new decimal(new int[] { 2000, 0, 0, 0 });
+            this.nudGodina.Value = new decimal(new int[] { 1753, 0, 0, 0 });
             this.nudGodina.ValueChanged += new System.EventHandler(this.nudGodina_ValueChanged);
             // 
             // dgvBlagdani

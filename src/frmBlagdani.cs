@@ -15,8 +15,8 @@ namespace Prebib
 
         private void frmBlagdani_Load(object sender, EventArgs e)
         {
+            // Promjena vrijednosti (početna je 1753) sama popunjava popis u nudGodina_ValueChanged.
             nudGodina.Value = DateTime.Now.Year;
-            PrikaziBlagdane();
         }
 
         private void nudGodina_ValueChanged(object sender, EventArgs e)

@@ -6,6 +6,8 @@ namespace System.Deployment.Application
 {
     public class ApplicationDeployment
     {
+        private const string NijeMrezna = "Aplikacija nije instalirana preko mreže.";
+
         public static bool IsNetworkDeployed
         {
             get { return false; }
@@ -13,17 +15,17 @@ namespace System.Deployment.Application
 
         public static ApplicationDeployment CurrentDeployment
         {
-            get { throw new InvalidDeploymentException("Aplikacija nije instalirana preko mreže."); }
+            get { throw new InvalidDeploymentException(NijeMrezna); }
         }
 
         public UpdateCheckInfo CheckForDetailedUpdate()
         {
-            throw new InvalidDeploymentException("Aplikacija nije instalirana preko mreže.");
+            throw new InvalidDeploymentException(NijeMrezna);
         }
 
         public bool Update()
         {
-            throw new InvalidDeploymentException("Aplikacija nije instalirana preko mreže.");
+            throw new InvalidDeploymentException(NijeMrezna);
         }
     }
 
