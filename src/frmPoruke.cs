@@ -24,6 +24,7 @@ namespace Prebib
             try
             {
                 spremljene = db.tblFavorites.OrderBy(f => f.RedakID).ToList();
+                dgvPoruke.Rows.Clear();
                 foreach (tblFavorites fav in spremljene)
                 {
                     int i = dgvPoruke.Rows.Add(fav.KraticaKnjige, fav.Poglavlje, fav.PocRedak, fav.KrajRedak, fav.Tekst, fav.RedakID);

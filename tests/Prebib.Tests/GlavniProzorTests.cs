@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -122,22 +123,46 @@ namespace Prebib.Tests
         [Fact]
         public void Izlaz_SpremaPolozajeProzoraIZavrsava()
         {
-            Point spremljeno = Point.Empty;
-            Ui.Pokreni(() =>
+            // Mono's settings provider reads the entry assembly's config file, so the program runs
+            // in a process of its own, with its App.config as that file (see Main below).
+            ProcessStartInfo pokretanje = new ProcessStartInfo("mono", "Prebib.Tests.exe")
             {
-                frmMain main = new frmMain();
-                main.Load += (s, e) => main.BeginInvoke(new Action(() =>
-                {
-                    Properties.Settings.Default.NasloviLocation = new Point(33, 44);
-                    Ui.Kontrola<Button>(main, "cmdIzlaz").PerformClick();
-                }));
-                Application.Run(main);
-                Properties.Settings.Default.Reload();
-                spremljeno = Properties.Settings.Default.NasloviLocation;
-                Properties.Settings.Default.NasloviLocation = Point.Empty;
-                Properties.Settings.Default.Save();
-            });
-            Assert.Equal(new Point(33, 44), spremljeno);
+                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            using (Process program = Process.Start(pokretanje))
+            {
+                Assert.True(program.WaitForExit(60000));
+                Assert.Equal(new Point(33, 44).ToString(), program.StandardOutput.ReadToEnd().Trim().Split('\n').Last());
+            }
+        }
+
+        /// <summary>
+        /// The exit job as its own process: starts the program, sets a window's saved position and
+        /// presses Izlaz, then reads the value back as the next start does (a fresh Settings
+        /// instance) and puts the user's value back.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Point prije = Properties.Settings.Default.NasloviLocation;
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                Form main = Application.OpenForms["frmMain"];
+                if (main == null || !main.Visible)
+                    return;
+                Application.Idle -= idle;
+                Properties.Settings.Default.NasloviLocation = new Point(33, 44);
+                Ui.Kontrola<Button>(main, "cmdIzlaz").PerformClick();
+            };
+            Application.Idle += idle;
+            typeof(frmMain).Assembly.GetType("Prebib.Program")
+                .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Console.WriteLine(new Properties.Settings().NasloviLocation);
+            Properties.Settings.Default.NasloviLocation = prije;
+            Properties.Settings.Default.Save();
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Prebib.Tests
         [Fact]
         public void Poruke_DodajPromijeniObrisiSpremi()
         {
-            int prikazano = 0;
+            int prikazano = 0, ponovo = 0, otvoreno = 0;
             bool stavka = false;
             tblFavorites[] spremljeno = null;
             Ui.Pokreni(() =>
@@ -19,11 +19,18 @@ namespace Prebib.Tests
                 frmMain main = Ui.GlavniProzor();
                 Ui.Izbornik(main, "porukeMenuItem").PerformClick();
                 stavka = Ui.Izbornik(main, "porukeMenuItem").Enabled;
+                // Opened again, the same window shows each saved message once.
+                Ui.Izbornik(main, "porukeMenuItem").PerformClick();
                 using (Prebib3 db = new Prebib3(@"Data Source=|DataDirectory|\Prebib3.sdf"))
                     spremljeno = db.tblFavorites.OrderBy(f => f.RedakID).ToArray();
             }, f =>
             {
                 DataGridView tablica = ((frmPoruke)f).dgvPoruke;
+                if (otvoreno++ > 0)
+                {
+                    ponovo = tablica.Rows.Count - 1;
+                    return false;
+                }
                 prikazano = tablica.Rows.Count - 1;
                 tablica.Rows.Add("Iv", 1, 5, 5, "Nova poruka", 375);
                 DataGridViewRow ps = tablica.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["colKratica"].Value == "Ps");
@@ -38,6 +45,7 @@ namespace Prebib.Tests
             Assert.Equal(4, prikazano);
             Assert.True(stavka);
             Assert.Equal(new[] { "Ps", "Iz", "Mk", "Iv" }.Length, spremljeno.Length);
+            Assert.Equal(spremljeno.Length, ponovo);
             Assert.Equal(new[] { "Ps", "Iz", "Iv", "Iv" }, spremljeno.Select(f => f.KraticaKnjige).ToArray());
             Assert.Equal("Promijenjena poruka", spremljeno[0].Tekst);
             Assert.Equal("Nova poruka", spremljeno.Single(f => f.RedakID == 375).Tekst);
