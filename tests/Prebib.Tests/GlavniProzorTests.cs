@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,21 +18,15 @@ namespace Prebib.Tests
             tblFavorites[] favoriti = null;
             Ui.Pokreni(() =>
             {
-                EventHandler idle = null;
-                idle = (s, e) =>
+                EventHandler splashVidljiv = (s, e) => splash |= Application.OpenForms["frmSplash"] != null;
+                Application.Idle += splashVidljiv;
+                Ui.PokreniProgram(main =>
                 {
-                    splash |= Application.OpenForms["frmSplash"] != null;
-                    Form main = Application.OpenForms["frmMain"];
-                    if (main == null || !main.Visible)
-                        return;
-                    Application.Idle -= idle;
                     oznaka = Ui.Kontrola<Label>(main, "lblOznaka").Text;
                     favorit = Ui.Kontrola<Label>(main, "lblFavorit").Text;
                     main.Close();
-                };
-                Application.Idle += idle;
-                typeof(frmMain).Assembly.GetType("Prebib.Program")
-                    .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                });
+                Application.Idle -= splashVidljiv;
                 using (Prebib3 db = new Prebib3(@"Data Source=|DataDirectory|\Prebib3.sdf"))
                     favoriti = db.tblFavorites.ToArray();
             });
@@ -147,19 +140,11 @@ namespace Prebib.Tests
         static void Main()
         {
             Point prije = Properties.Settings.Default.NasloviLocation;
-            EventHandler idle = null;
-            idle = (s, e) =>
+            Ui.PokreniProgram(main =>
             {
-                Form main = Application.OpenForms["frmMain"];
-                if (main == null || !main.Visible)
-                    return;
-                Application.Idle -= idle;
                 Properties.Settings.Default.NasloviLocation = new Point(33, 44);
                 Ui.Kontrola<Button>(main, "cmdIzlaz").PerformClick();
-            };
-            Application.Idle += idle;
-            typeof(frmMain).Assembly.GetType("Prebib.Program")
-                .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            });
             Console.WriteLine(new Properties.Settings().NasloviLocation);
             Properties.Settings.Default.NasloviLocation = prije;
             Properties.Settings.Default.Save();

@@ -112,6 +112,23 @@ namespace Prebib.Tests
             return main;
         }
 
+        /// <summary>Starts the program as the user does (Program.Main); once the main window shows, hands it to the action.</summary>
+        public static void PokreniProgram(Action<Form> radnja)
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                Form main = Application.OpenForms["frmMain"];
+                if (main == null || !main.Visible)
+                    return;
+                Application.Idle -= idle;
+                radnja(main);
+            };
+            Application.Idle += idle;
+            typeof(frmMain).Assembly.GetType("Prebib.Program")
+                .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+        }
+
         /// <summary>Calls a form's own private handler or routine, as its event would.</summary>
         public static object Pozovi(object forma, string metoda, params object[] argumenti)
         {
