@@ -59,8 +59,8 @@ namespace Prebib
         private DateTime datDatumUskrsa;
         /// <summary>
         /// St Joseph and the Annunciation may be transferred away from their calendar dates.
-        /// Kalendar_Selected stores the transferred dates here, and Uskrs compares against these
-        /// fields.
+        /// Kalendar_Selected stores the transferred dates here, and Korizma and Uskrs compare
+        /// against these fields.
         /// </summary>
         private DateTime datSvJosip;
         private DateTime datBlagovijest;
@@ -270,6 +270,7 @@ namespace Prebib
                         MessageBox.Show("Najveći broj mjeseci koji se može prikazati je 12.", "Pozor",
                                     MessageBoxButtons.OK);
                         txtRedova.Text = "";
+                        return;
                     }
                     // Size takes width first, so columns come before rows here even though the
                     // text boxes are read rows first.
@@ -502,7 +503,8 @@ namespace Prebib
                 {
                     //---------- Uzmi kratice iz baze ----------------
                     strCitanje = UzimanjeKratica(strSQLVrijeme, strSQLCiklus, bySQLTjedan, bySQLDan);
-                    PrikaziCitanja(strCitanje, datDatum);
+                    if (strCitanje != null)
+                        PrikaziCitanja(strCitanje, datDatum);
                 }
                 Cursor.Current = Cursors.Default;
             }
@@ -567,9 +569,9 @@ namespace Prebib
 
                 DateTime datAdvent = Datumi.DatumAdvent(datDatum.Year);
                 string strViseZaGodinu = "";
-                // In late Advent and in the days after Christmas, the A/B/C label printed with the
+                // In Advent and in the days after Christmas, the A/B/C label printed with the
                 // day description belongs to the following year.
-                if (datDatum > datAdvent && strSQLVrijeme == "Advent") //{ for Advent}
+                if (datDatum >= datAdvent && strSQLVrijeme == "Advent") //{ for Advent}
                 {
                     strViseZaGodinu = ABC_godina(datDatum.Year + 1);
                 }
@@ -604,12 +606,12 @@ namespace Prebib
                      // strCitanjeRed[k] must always have as many entries as the references walked
                      // by the loop.
                      strCitanjeRed = new string[]
-                       {"Prvo čitanje: ", "Pripjevni psalam: ", "Drugo čitanje: ",
-                        "Pripjevni psalam: ", "Treće čitanje: ", "Pripjevni psalam: ",
-                        "Četvrto čitanje: ", "Pripjevni psalam: ", "Peto čitanje: ",
-                        "Pripjevni psalam: ", "Šesto čitanje: ", "Pripjevni psalam: ",
-                        "Sedmo čitanje: ", "Pripjevni psalam: ", "Poslanica: ",
-                        "Evanđelje: "};
+                       {"Prvo čitanje", "Pripjevni psalam", "Drugo čitanje",
+                        "Pripjevni psalam", "Treće čitanje", "Pripjevni psalam",
+                        "Četvrto čitanje", "Pripjevni psalam", "Peto čitanje",
+                        "Pripjevni psalam", "Šesto čitanje", "Pripjevni psalam",
+                        "Sedmo čitanje", "Pripjevni psalam", "Poslanica",
+                        "Evanđelje"};
                 }
                 else
                 {
@@ -630,6 +632,7 @@ namespace Prebib
                                       join knjige in db1.tblKraticeKnjiga
                                          on redovi.BrojKnjige equals knjige.BrojKnjige
                                       where knjige.Kratica == strKraticaKnjige
+                                      orderby redovi.RedakID
                                       select new listaRedaka
                                      {
                                          Naslov_knjige = knjige.NaslovKnjige,
@@ -798,6 +801,7 @@ namespace Prebib
                         frmIzbor.rbIzbor2.Text = "Misa bdjenja";
                         frmIzbor.rbIzbor3.Visible = false;
                         DialogResult dr = frmIzbor.ShowDialog();
+                        frmIzbor.Dispose();
                         if (dr == DialogResult.OK)
                             strSQLCiklus = "BBD";
               
@@ -887,6 +891,7 @@ namespace Prebib
                     frmIzbor.rbIzbor2.Text = "zornica";
                     frmIzbor.rbIzbor3.Text = "danja misa";
                     DialogResult dr = frmIzbor.ShowDialog();
+                    frmIzbor.Dispose();
                     if (dr == DialogResult.Yes)
                         strSQLCiklus = "PON";
                     else if (dr == DialogResult.OK)
@@ -1020,6 +1025,7 @@ namespace Prebib
                     frmIzbor.rbIzbor2.Text = "Misa bdjenja";
                     frmIzbor.rbIzbor3.Visible = false;
                     DialogResult dr = frmIzbor.ShowDialog();
+                    frmIzbor.Dispose();
                     if  (dr == DialogResult.Yes)                   
                         blnObicniDan = true;                  
                     else if (dr == DialogResult.OK) //---{ Večernja kad je lit. dan IV. dan }
@@ -1042,6 +1048,7 @@ namespace Prebib
                     frmIzbor.rbIzbor2.Text = "Misa bdjenja";
                     frmIzbor.rbIzbor3.Visible = false;
                     DialogResult dr = frmIzbor.ShowDialog();
+                    frmIzbor.Dispose();
                     if (dr == DialogResult.Yes)
                     {
                         blnObicniDan = true;
@@ -1071,6 +1078,7 @@ namespace Prebib
                     frmIzbor.rbIzbor2.Text = "Misa bdjenja";
                     frmIzbor.rbIzbor3.Visible = false;
                     DialogResult dr = frmIzbor.ShowDialog();
+                    frmIzbor.Dispose();
                     if (dr == DialogResult.Yes)                    
                         blnObicniDan = true;                   
                     else if (dr == DialogResult.OK) //---{ Večernja kad je lit. dan IV. dan }
@@ -1309,8 +1317,19 @@ namespace Prebib
                 // weekday.
                 DateTime datProzDoBlagCetr = new DateTime(intGodina, 2, 22);
 
+                // St Joseph and the Annunciation, when they fall in Lent, replace the Lenten day.
+                if (datDatum == datSvJosip)
+                    {
+                        strSQLVrijeme = "Svetkovine";
+                        bySQLDan = 2;
+                    }
+                else if (datDatum == datBlagovijest)
+                    {
+                        strSQLVrijeme = "Svetkovine";
+                        bySQLDan = 3;
+                    }
                 // Ash Wednesday has its own row: cycle "PEP", week 0, day 4.
-                if (datDatum == datCetvrKorPon)
+                else if (datDatum == datCetvrKorPon)
                     {
                         strSQLCiklus = "PEP";
                         bySQLTjedan = 0;
@@ -1429,6 +1448,7 @@ namespace Prebib
                      frmIzbor.rbIzbor2.Text = "Misa bdjenja";
                      frmIzbor.rbIzbor3.Visible = false;
                      DialogResult dr = frmIzbor.ShowDialog();
+                     frmIzbor.Dispose();
                      if (dr == DialogResult.Yes)
                      {
                          strSQLCiklus = "DUH";

@@ -553,7 +553,9 @@ namespace Prebib
                 // The reading order is chapter, then start verse, then end token. For "Iv 3,16-18"
                 // this gives 3, 16 and 18, and strZnak ends as null.
                 strPocRedak = CitanjeCitanja(strKratica);
-                strKrajRedak = CitanjeCitanja(strKratica);
+                // A reference that ends after the start verse, such as "Iv 3,16", names that one
+                // verse.
+                strKrajRedak = (strZnak == null) ? strPocRedak : CitanjeCitanja(strKratica);
                 // A comma after the end token means that token was an end chapter, and one more
                 // read gives the end verse. For "Iv 3,16-4,2" this gives chapter 3 verse 16 to
                 // chapter 4 verse 2.
@@ -575,9 +577,10 @@ namespace Prebib
                     Where(r => r.knjige.Kratica == strKraticaKnjige).
                     Select(redovi => new { redovi.redovi.Poglavlje, redovi.redovi.BrojRetka, redovi.redovi.RedakID });
                 // Matching is done on the verse label as typed, so at most one row for the start
-                // and one for the end is expected.
+                // and one for the end is expected. The start row is put first.
                 var upitBroj1 = upitBroj.Where(redovi => (redovi.Poglavlje == byBrojOdPoglavlja && redovi.BrojRetka == strPocRedak) ||
                       (redovi.Poglavlje == byBrojDoPoglavlja && redovi.BrojRetka == strKrajRedak))
+                      .OrderByDescending(redovi => redovi.Poglavlje == byBrojOdPoglavlja && redovi.BrojRetka == strPocRedak)
                       .Select(redovi => redovi.RedakID);
                 List<int> upitBroj2 = upitBroj1.ToList();
                 if (upitBroj2.Count == 0)
@@ -586,16 +589,16 @@ namespace Prebib
                     txtKratica.Focus();
                     return;
                 }
-                // A single match means only one end was found. This also covers a reference whose
-                // start and end are the same verse.
-                if (upitBroj2.Count == 1)
+                // A single match means only one end was found, unless start and end are the same
+                // verse.
+                if (upitBroj2.Count == 1 && !(byBrojOdPoglavlja == byBrojDoPoglavlja && strPocRedak == strKrajRedak))
                 {
                     MessageBox.Show("Oznaka početnog ili završnog retka nije pronađena.\nProvjerite upisanu kraticu, a za pomoć kliknite na dugme 'Upute'.", "Greška");
                     txtKratica.Focus();
                     return;
                 }
-                // No ordering is requested, so the first and last matches are taken as the start
-                // and end. The check below rejects a reversed pair.
+                // The first and last matches are the start and end. The check below rejects a
+                // reversed pair.
                 intPocRedak = upitBroj2.First();
                 intKrajRedak = upitBroj2.Last();
                 if (intKrajRedak < intPocRedak)
@@ -620,6 +623,7 @@ namespace Prebib
                 var upit1 = db.tblBib.Join(db.tblKraticeKnjiga, redovi => redovi.BrojKnjige,
                    knjige => knjige.BrojKnjige, (redovi, knjige) => new { redovi, knjige }).
                    Where(redovi => redovi.redovi.RedakID >= intPocRedak && redovi.redovi.RedakID <= intKrajRedak).
+                   OrderBy(redovi => redovi.redovi.RedakID).
                    Select(redovi => new listaReadaka
                    {
                        Naslov_knjige = redovi.knjige.NaslovKnjige,

@@ -66,7 +66,8 @@ namespace Prebib
                 Int32 iFavCount = lFav.Count();
                 Random rRandom = new Random();
                 // The upper bound is exclusive, so the index falls in 0..count-1. At least one
-                // favourite row is required: with none, Next returns 0 and ElementAt(0) throws.
+                // favourite row is required: with none, Next returns 0 and ElementAt(0) throws into
+                // the last catch below.
                 Int32 iRandomValue = rRandom.Next(0, iFavCount);//save the random value
 
                 sKratica = lFav.ElementAt(iRandomValue).KraticaKnjige;
@@ -86,8 +87,12 @@ namespace Prebib
             }
             catch (SqlException ex)
             {
-                string sError = "Broj = " + ex.Number + Keys.Return + "\nPoruka = " + ex.Message;
+                string sError = "Broj = " + ex.Number + "\nPoruka = " + ex.Message;
                 MessageBox.Show(sError, "SqlException greška");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Greška u frmMain_Load.\nOpis greške:\n" + ex.Message, "Greška", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }       
@@ -181,6 +186,7 @@ namespace Prebib
             {
                 frmAbout frm = new frmAbout();
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -209,6 +215,7 @@ namespace Prebib
             {
                 frmTekst frm = new frmTekst();
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -258,7 +265,7 @@ namespace Prebib
         {
             try
             {
-                System.Diagnostics.Process.Start("mailto://autor@biblija.example");
+                System.Diagnostics.Process.Start("mailto:autor@biblija.example");
             }
             catch
             {

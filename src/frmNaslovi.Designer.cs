@@ -49,7 +49,7 @@ namespace Prebib {
         //Kreira proizvoljni nadnaslov tj. "rootnode". To je "BIBLIJA"
         TreeView1.Nodes.Add("BIB", "BIBLIJA");
       
-				for (int iB = 1; iB < intUkupanBrojNaslova - 1; iB++) {
+				for (int iB = 1; iB < intUkupanBrojNaslova; iB++) {
           v = poljeNaslova[iB].Relative;
           if (v == p) {
             TreeNode2 = new System.Windows.Forms.TreeNode();
@@ -199,6 +199,7 @@ namespace Prebib {
                      join knjige in db1.tblKraticeKnjiga
                      on redovi.BrojKnjige equals knjige.BrojKnjige
 										 where redovi.RedakID >= intPocniSaRetkoval && redovi.RedakID <= intZavrsiSaRetkom
+										 orderby redovi.RedakID
                      select new listaReadaka {
 											 Naslov_knjige = knjige.NaslovKnjige,
 											 Broj_poglavlja = redovi.Poglavlje,
@@ -254,8 +255,9 @@ namespace Prebib {
         foreach (System.Windows.Forms.TreeNode node in TreeView1.Nodes) {
           FindRecursive(node, traziti);
         }
-        lblTekst.Text = "1 od " + intBrojNaslova.ToString();
-        if (intBrojNaslova > 1) cmdIduci.Enabled = true;
+        lblTekst.Text = (intBrojNaslova > 0 ? "1" : "0") + " od " + intBrojNaslova.ToString();
+        cmdIduci.Enabled = intBrojNaslova > 1;
+        cmdPrethodni.Enabled = false;
         FindNaslov(TreeView1.Nodes[0], 0);
       } catch (System.Exception ex) {
         System.Windows.Forms.MessageBox.Show("Greška u cmdTrazi_Click.\nOpis greške:\n" + ex.Message, "Greška", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);

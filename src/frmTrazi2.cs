@@ -320,7 +320,7 @@ public partial class frmTrazi2 : Form
 				}
 			}
 			if (optTrazi7.Checked) {
-				if (cmbOd.SelectedIndex < 0) {
+				if (cmbOd.SelectedIndex < 0 || cmbDo.SelectedIndex < 0) {
 					MessageBox.Show("Izaberite od koje do koje knjige tražite zadani pojam!", "Pozor", MessageBoxButtons.OK,
 						MessageBoxIcon.Warning);
 					return;
@@ -397,21 +397,26 @@ public partial class frmTrazi2 : Form
 				foreach (var read in list_redovi) {
 					strTextRetka = read.Tekst_retka;
 					positionStr = strTextRetka.IndexOf(strPojam1, StringComparison.CurrentCultureIgnoreCase);
-					positionLength = positionStr + strPojam1.Length;
-					// Whole-word test on the first occurrence only: when the term starts mid-line
-					// and ends before the last character, both neighbours must be non-letters.
-					// Example: term "dan" in "u dan ovaj" is found at 2, ends at 5, and ' ' sits
-					// at 1 and 5, so the line is kept.
-					if (positionStr > 0 && positionLength < strTextRetka.Length) {
-						if (!char.IsLetter(strTextRetka, positionLength) & (!char.IsLetter(strTextRetka, positionStr - 1)))
-							list_filtriran.Add(read);
-					} else if (positionStr == 0) {
-						if (!char.IsLetter(strTextRetka, positionLength))
-							list_filtriran.Add(read);
-					} 
-					else if (positionLength == strTextRetka.Length) { 
-							if (!char.IsLetter(strTextRetka, positionStr - 1))
-							list_filtriran.Add(read);
+					int brojPrije = list_filtriran.Count;
+					// Each occurrence is tested in turn until one stands as a whole word.
+					while (positionStr >= 0 && list_filtriran.Count == brojPrije) {
+						positionLength = positionStr + strPojam1.Length;
+						// Whole-word test: when the term starts mid-line and ends before the last
+						// character, both neighbours must be non-letters.
+						// Example: term "dan" in "u dan ovaj" is found at 2, ends at 5, and ' ' sits
+						// at 1 and 5, so the line is kept.
+						if (positionStr > 0 && positionLength < strTextRetka.Length) {
+							if (!char.IsLetter(strTextRetka, positionLength) & (!char.IsLetter(strTextRetka, positionStr - 1)))
+								list_filtriran.Add(read);
+						} else if (positionStr == 0) {
+							if (positionLength == strTextRetka.Length || !char.IsLetter(strTextRetka, positionLength))
+								list_filtriran.Add(read);
+						} 
+						else if (positionLength == strTextRetka.Length) { 
+								if (!char.IsLetter(strTextRetka, positionStr - 1))
+								list_filtriran.Add(read);
+						}
+						positionStr = strTextRetka.IndexOf(strPojam1, positionStr + 1, StringComparison.CurrentCultureIgnoreCase);
 					}
 				}
 				list_redovi = list_filtriran;
@@ -551,7 +556,7 @@ public partial class frmTrazi2 : Form
 		}
 		catch (Exception ex)
 		{
-			MessageBox.Show("Greška u rasponKnjiga.\n" + "Opis greške:\n", ex.Message);
+			MessageBox.Show("Greška u rasponKnjiga.\n" + "Opis greške:\n" + ex.Message);
 			return "";
 		}
 	}

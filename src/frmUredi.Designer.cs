@@ -55,15 +55,15 @@ namespace Prebib
                 switch (Button.Name)
                 {
                     case "ToolStripButtonBold":
-                        rtf1.SelectionFont = new Font(rtf1.Font, rtf1.SelectionFont.Style ^ FontStyle.Bold);
+                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Bold);
                         break;
 
                     case "ToolStripButtonItalic":
-                        rtf1.SelectionFont = new Font(rtf1.Font, rtf1.SelectionFont.Style ^ FontStyle.Italic);
+                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Italic);
                         break;
 
                     case "ToolStripButtonUnderline":
-                        rtf1.SelectionFont = new Font(rtf1.Font, rtf1.SelectionFont.Style ^ FontStyle.Underline);
+                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Underline);
                         break;
 
                     case "ToolStripButtonTextColor":
@@ -135,15 +135,15 @@ namespace Prebib
                 switch (Cmenu.Name)
                 {
                     case "ToolStripMenuItemBold":
-                        rtf1.SelectionFont = new Font(rtf1.Font, rtf1.SelectionFont.Style ^ FontStyle.Bold);
+                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Bold);
                         break;
 
                     case "ToolStripMenuItemItalic":
-                        rtf1.SelectionFont = new Font(rtf1.Font, rtf1.SelectionFont.Style ^ FontStyle.Italic);
+                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Italic);
                         break;
 
                     case "ToolStripMenuItemUnderline":
-                        rtf1.SelectionFont = new Font(rtf1.Font, rtf1.SelectionFont.Style ^ FontStyle.Underline);
+                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Underline);
                         break;
 
                     case "ToolStripMenuItemTextColor":

@@ -22,8 +22,7 @@ INSERT INTO tblNaslovi VALUES
 (11,'MK',0,'MK16','Uskrsnuće Isusovo',48,16,'1',16,'8'),
 (12,'NZ',0,'IV','Evanđelje po Ivanu',0,0,'',0,''),
 (13,'IV',0,'IV1','Riječ je tijelom postala',50,1,'1',1,'18'),
-(14,'IV',0,'IV3','Razgovor s Nikodemom',50,3,'1',3,'21'),
-(15,'',0,'KRAJ','Kraj',0,0,'',0,'');
+(14,'IV',0,'IV3','Razgovor s Nikodemom',50,3,'1',3,'21');
 INSERT INTO tblTablicaCitanja VALUES
 (1,'Advent','B',3,1,'Iz 61,1-2.10-11','Lk 1,46-50.53-54','1 Sol 5,16-24','Iv 1,6-8.19-28',NULL),
 (2,'KrozGodinu','I',2,4,'Heb 7,1-3.15-17','Ps 110,1-4',NULL,'Mk 3,1-6',NULL),

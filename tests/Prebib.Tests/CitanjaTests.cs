@@ -78,7 +78,7 @@ namespace Prebib.Tests
             Assert.Contains(" 38", tekst);
             Assert.Contains("\n4  1", tekst);
             Assert.Contains("Ps 42,3.5 43,3-4\nPsalam\n42  3", tekst);
-            Assert.Contains("Evanđelje: : Mk 16,1-8\nEvanđelje po Marku\n16  1", tekst);
+            Assert.Contains("Evanđelje: Mk 16,1-8\nEvanđelje po Marku\n16  1", tekst);
             Assert.Empty(Ui.Poruke);
         }
 
@@ -96,7 +96,8 @@ namespace Prebib.Tests
             DateTime[] datumi = {
                 new DateTime(2026, 12, 13), new DateTime(2026, 12, 8), new DateTime(2026, 12, 18), new DateTime(2026, 12, 24),
                 new DateTime(2027, 1, 3), new DateTime(2027, 1, 10), new DateTime(2027, 1, 20), new DateTime(2027, 1, 25),
-                new DateTime(2027, 2, 10), new DateTime(2027, 3, 7), new DateTime(2027, 3, 26), new DateTime(2027, 4, 4),
+                new DateTime(2027, 2, 10), new DateTime(2027, 3, 7), new DateTime(2027, 3, 19), new DateTime(2026, 3, 25),
+                new DateTime(2027, 3, 26), new DateTime(2027, 4, 4),
                 new DateTime(2027, 5, 6), new DateTime(2027, 6, 20), new DateTime(2027, 6, 21) };
             Ui.Pokreni(() =>
             {
@@ -111,7 +112,8 @@ namespace Prebib.Tests
             Assert.Equal(new[] {
                 "Advent B 3 1", "Svetkovine cc 50 15", "Advent cc 4 18", "Advent BBD 4 24",
                 "Bozic ABC 2 1", "Bozic B 2 1", "KrozGodinu I 2 4", "Blagdani cc 50 1",
-                "Korizma PEP 0 4", "Korizma B 4 1", "Uskrs B 0 6", "Uskrs B 2 1",
+                "Korizma PEP 0 4", "Korizma B 4 1", "Svetkovine cc 50 2", "Svetkovine cc 50 3",
+                "Uskrs B 0 6", "Uskrs B 2 1",
                 "Uskrs B 6 5", "KrozGodinu B 12 1", "Svetkovine cc 50 4" }, kljucevi);
         }
 

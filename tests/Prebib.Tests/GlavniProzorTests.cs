@@ -38,6 +38,23 @@ namespace Prebib.Tests
         }
 
         [Fact]
+        public void BezPozdravnihPoruka_GlavniProzorJavljaGresku()
+        {
+            bool vidljiv = false;
+            Ui.Pokreni(() =>
+            {
+                using (Prebib3 db = new Prebib3(@"Data Source=|DataDirectory|\Prebib3.sdf"))
+                {
+                    db.tblFavorites.DeleteAllOnSubmit(db.tblFavorites);
+                    db.SubmitChanges();
+                }
+                vidljiv = Ui.GlavniProzor().Visible;
+            });
+            Assert.True(vidljiv);
+            Assert.StartsWith("Greška u frmMain_Load.", Ui.Poruke.Single());
+        }
+
+        [Fact]
         public void ZatvaranjeProzoraSUredjivanjem_ZatvaraUredjivanjeIVracaPocetniPanel()
         {
             bool panel = false, stavka = false, uredi = true;

@@ -67,14 +67,18 @@ namespace Prebib.Tests
         [Fact]
         public void IzdvajanjePoOznaci_JedanIDvaPoglavlja()
         {
-            string jedno = null, dva = null;
+            string redak = null, isti = null, jedno = null, dva = null;
             Ui.Pokreni(() =>
             {
                 frmMain main = Ui.GlavniProzor();
                 Form izd = Ui.Otvori(main, "izdvajanjeTekstaMenuItem", "frmIzdvajanje");
+                isti = Kratica(main, izd, "Iv 3,16-16");
+                redak = Kratica(main, izd, "Iv 3,16");
                 jedno = Kratica(main, izd, "Iv 3,16-18");
                 dva = Kratica(main, izd, "Iv 3,16-4,2");
             });
+            Assert.Equal("Evanđelje po Ivanu\n3 16 Bog je toliko ljubio svijet da mu je dao sve što ima.", isti.TrimEnd());
+            Assert.Equal(isti, redak);
             Assert.Equal("Evanđelje po Ivanu\n3 16 Bog je toliko ljubio svijet da mu je dao sve što ima. " +
                 "17 On ne dođe suditi svijetu, nego da svijet bude spašen. 18 Tko vjeruje, ne stoji pred sudom.", jedno.TrimEnd());
             Assert.StartsWith("Evanđelje po Ivanu\n3 16 ", dva);
@@ -93,12 +97,14 @@ namespace Prebib.Tests
                 Form izd = Ui.Otvori(main, "izdvajanjeTekstaMenuItem", "frmIzdvajanje");
                 Assert.Null(Kratica(main, izd, ""));
                 Assert.Null(Kratica(main, izd, "Iv 3,16-99"));
+                Assert.Null(Kratica(main, izd, "Iv 3,18-16"));
                 Assert.Null(Kratica(main, izd, "Iv x,16-18"));
                 Assert.Null(Kratica(main, izd, "Xy 3,16-18"));
                 Ui.Klik(izd, "cmdHelp");
             }, f => { upute = f.Text + ": " + Ui.Kontrola<Label>(f, "lblTekst").Text; return false; });
             Assert.Equal(new[] { "Nije upisana kratica.",
                 "Oznaka početnog ili završnog retka nije pronađena.\nProvjerite upisanu kraticu, a za pomoć kliknite na dugme 'Upute'.",
+                "Redak DO manji je od retka OD",
                 "Oznaka početnog poglavlja mora biti broj.",
                 "Iz upisane oznake nije bilo moguće izdvojiti tekst.\nProvjerite upisanu kraticu, a za pomoć kliknite na dugme 'Upute'." }, Ui.Poruke);
             Assert.StartsWith("Upute: ", upute);

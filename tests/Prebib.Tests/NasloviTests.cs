@@ -11,14 +11,17 @@ namespace Prebib.Tests
         [Fact]
         public void IzabraniNaslov_StavljaSvojeRetkeUUredi3()
         {
-            string tekst = null;
+            string tekst = null, zadnji = null;
             Ui.Pokreni(() =>
             {
                 frmMain main = Ui.GlavniProzor();
                 TreeView stablo = Ui.Kontrola<TreeView>(Ui.Otvori(main, "pretrazivanjeNaslovaMenuItem", "frmNaslovi"), "TreeView1");
                 stablo.SelectedNode = stablo.Nodes["BIB"].Nodes["SZ"].Nodes["POST"].Nodes["POST1"];
                 tekst = Ui.TekstUreda(main, "Uredi3");
+                zadnji = stablo.Nodes["BIB"].Nodes["NZ"].Nodes["IV"].Nodes["IV3"]?.Text;
             });
+            // The table's last heading is in the tree too.
+            Assert.Equal("Razgovor s Nikodemom", zadnji);
             Assert.StartsWith("Knjiga Postanka\nStvaranje svijeta\n1 1 ", tekst);
             Assert.Contains(" 31 ", tekst);
             Assert.Contains("\n2 1 ", tekst);

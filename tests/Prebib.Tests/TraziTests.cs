@@ -51,11 +51,13 @@ namespace Prebib.Tests
                     broj.Add(Trazi(main, "svjetl", polozaj).txtNadjenoRedaka.Text);
                 broj.Add(Trazi(main, "svjetlo", "optPojam1").txtNadjenoRedaka.Text);
                 broj.Add(Trazi(main, "svjetlo", "optPojam4").txtNadjenoRedaka.Text);
+                broj.Add(Trazi(main, "svijet", "optPojam4").txtNadjenoRedaka.Text);
                 broj.Add(Trazi(main, "svjetl", "optPojam1", "optTrazi4").txtNadjenoRedaka.Text);
             });
             // anywhere, start of a word (not "prosvjetljuje"), start of the verse; "svjetlo" anywhere
-            // and as a word on its own (not "svjetlost"); the New Testament alone.
-            Assert.Equal(new[] { "8", "7", "3", "6", "4", "4" }, broj);
+            // and as a word on its own (not "svjetlost"); "svijet" on its own also after "svijetu"; the
+            // New Testament alone.
+            Assert.Equal(new[] { "8", "7", "3", "6", "4", "3", "4" }, broj);
         }
 
         [Fact]

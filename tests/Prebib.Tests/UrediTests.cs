@@ -24,6 +24,7 @@ namespace Prebib.Tests
         public void Oblikovanje_PodebljanoKosoPodvucenoPovecanjeIIzvorniPrikaz()
         {
             FontStyle stil = FontStyle.Regular;
+            string naslov = null;
             float povecanje = 0;
             bool vraceno = false;
             UUredjivanju((uredi, rtf) =>
@@ -34,6 +35,10 @@ namespace Prebib.Tests
                 uredi.ToolStripButtonUnderline.PerformClick();
                 uredi.ToolStripButtonBold.PerformClick();
                 stil = rtf.SelectionFont.Style;
+                // The book title is larger and bold: it keeps both.
+                rtf.Select(0, 6);
+                uredi.ToolStripButtonItalic.PerformClick();
+                naslov = rtf.SelectionFont.Size + " " + rtf.SelectionFont.Style;
                 uredi.ToolStripButtonZoomIn.PerformClick();
                 povecanje = rtf.ZoomFactor;
                 rtf.SelectedText = "";
@@ -42,6 +47,7 @@ namespace Prebib.Tests
                 vraceno = rtf.Text.StartsWith("Knjiga Postanka") && !uredi.ToolStripButton_a.Enabled;
             });
             Assert.Equal(FontStyle.Italic | FontStyle.Underline, stil);
+            Assert.Equal("15 Bold, Italic", naslov);
             Assert.True(povecanje > 1.05f);
             Assert.True(vraceno);
             Assert.Empty(Ui.Poruke);
