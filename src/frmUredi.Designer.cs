@@ -46,6 +46,32 @@ namespace Prebib
             }
         }
 
+        // Dodaje stil označenom tekstu, ili ga uklanja ako ga sav tekst već ima;
+        // svaki dio teksta zadržava svoj font i veličinu.
+        void PromijeniStil(FontStyle stil)
+        {
+            int pocetak = rtf1.SelectionStart, duljina = rtf1.SelectionLength;
+            if (duljina == 0)
+            {
+                rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ stil);
+                return;
+            }
+            Font[] fontovi = new Font[duljina];
+            for (int i = 0; i < duljina; i++)
+            {
+                rtf1.Select(pocetak + i, 1);
+                fontovi[i] = rtf1.SelectionFont;
+            }
+            bool dodaj = Array.Exists(fontovi, f => (f.Style & stil) == 0);
+            for (int i = 0, j; i < duljina; i = j)
+            {
+                for (j = i + 1; j < duljina && fontovi[j].Equals(fontovi[i]); j++) { }
+                rtf1.Select(pocetak + i, j - i);
+                rtf1.SelectionFont = new Font(fontovi[i], dodaj ? fontovi[i].Style | stil : fontovi[i].Style & ~stil);
+            }
+            rtf1.Select(pocetak, duljina);
+        }
+
         void Oblikovanje_Click(System.Object sender, System.EventArgs e)
         {
             try
@@ -55,15 +81,15 @@ namespace Prebib
                 switch (Button.Name)
                 {
                     case "ToolStripButtonBold":
-                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Bold);
+                        PromijeniStil(FontStyle.Bold);
                         break;
 
                     case "ToolStripButtonItalic":
-                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Italic);
+                        PromijeniStil(FontStyle.Italic);
                         break;
 
                     case "ToolStripButtonUnderline":
-                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Underline);
+                        PromijeniStil(FontStyle.Underline);
                         break;
 
                     case "ToolStripButtonTextColor":
@@ -135,15 +161,15 @@ namespace Prebib
                 switch (Cmenu.Name)
                 {
                     case "ToolStripMenuItemBold":
-                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Bold);
+                        PromijeniStil(FontStyle.Bold);
                         break;
 
                     case "ToolStripMenuItemItalic":
-                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Italic);
+                        PromijeniStil(FontStyle.Italic);
                         break;
 
                     case "ToolStripMenuItemUnderline":
-                        rtf1.SelectionFont = new Font(rtf1.SelectionFont, rtf1.SelectionFont.Style ^ FontStyle.Underline);
+                        PromijeniStil(FontStyle.Underline);
                         break;
 
                     case "ToolStripMenuItemTextColor":

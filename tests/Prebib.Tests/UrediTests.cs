@@ -24,7 +24,7 @@ namespace Prebib.Tests
         public void Oblikovanje_PodebljanoKosoPodvucenoPovecanjeIIzvorniPrikaz()
         {
             FontStyle stil = FontStyle.Regular;
-            string naslov = null;
+            string naslov = null, mjesovito = "";
             float povecanje = 0;
             bool vraceno = false;
             UUredjivanju((uredi, rtf) =>
@@ -39,6 +39,20 @@ namespace Prebib.Tests
                 rtf.Select(0, 6);
                 uredi.ToolStripButtonItalic.PerformClick();
                 naslov = rtf.SelectionFont.Size + " " + rtf.SelectionFont.Style;
+                // A selection from the title into the first verse, one letter in another family:
+                // each keeps its family and size, all of it is underlined, then all of it bold.
+                int redak = rtf.Text.IndexOf("Narod");
+                rtf.Select(redak + 1, 1);
+                rtf.SelectionFont = new Font("DejaVu Serif", 10);
+                rtf.Select(0, redak + 3);
+                uredi.ToolStripButtonUnderline.PerformClick();
+                ((ToolStripMenuItem)Ui.Polje(uredi, "ToolStripMenuItemBold")).PerformClick();
+                foreach (int i in new[] { 0, redak, redak + 1 })
+                {
+                    rtf.Select(i, 1);
+                    mjesovito += rtf.SelectionFont.Name + " " + rtf.SelectionFont.Size + " " + rtf.SelectionFont.Style + "; ";
+                }
+                rtf.Select(0, 6);
                 uredi.ToolStripButtonZoomIn.PerformClick();
                 povecanje = rtf.ZoomFactor;
                 rtf.SelectedText = "";
@@ -48,6 +62,7 @@ namespace Prebib.Tests
             });
             Assert.Equal(FontStyle.Italic | FontStyle.Underline, stil);
             Assert.Equal("15 Bold, Italic", naslov);
+            Assert.Equal("DejaVu Sans 15 Bold, Italic, Underline; DejaVu Sans 12 Bold, Underline; DejaVu Serif 10 Bold, Underline; ", mjesovito);
             Assert.True(povecanje > 1.05f);
             Assert.True(vraceno);
             Assert.Empty(Ui.Poruke);
