@@ -14,33 +14,33 @@ namespace Prebib
 
             int intMjesec = 0;
 
-            // Golden Number - 1
-            int intGoldenNumber = intGodina / 100;
+            // Century
+            int intCentury = intGodina / 100;
 
-            // // Lunar Cycle
-            int intLunarCycle = (3 * intGoldenNumber + 3) / 4;
+            // Solar Correction
+            int intSolarCorrection = (3 * intCentury + 3) / 4;
 
-            // // Solar Excess 
-            int intSolarExcess = (8 * intGoldenNumber + 13) / 25;
+            // Lunar Correction
+            int intLunarCorrection = (8 * intCentury + 13) / 25;
 
-            // // Calender Correction
-            int intCalenderCorrection = (15 + intLunarCycle - intSolarExcess) % 30;
+            // Calender Correction
+            int intCalenderCorrection = (15 + intSolarCorrection - intLunarCorrection) % 30;
 
-            int intDayInWeek = (4 + intLunarCycle) % 7;
+            int intDayInWeek = (4 + intSolarCorrection) % 7;
 
-            // The year's place in the 19-year lunar cycle, from 0 to 18.
-            int intAstroCorrection = intGodina % 19;
+            // Golden Number - 1: the year's place in the 19-year lunar cycle, from 0 to 18.
+            int intGoldenNumber = intGodina % 19;
             int intDivindingYearBy4 = intGodina % 4;
             int intDivindingYearBy7 = intGodina % 7;
 
-            int intCalenderCorrection2 = (19 * intAstroCorrection + intCalenderCorrection) % 30;
+            int intCalenderCorrection2 = (19 * intGoldenNumber + intCalenderCorrection) % 30;
 
             int intDayInWeek2 = ((2 * intDivindingYearBy4 + 4 * intDivindingYearBy7 + 6 * intCalenderCorrection2 + intDayInWeek) % 7);
 
             int intDom = 22 + intCalenderCorrection2 + intDayInWeek2;
             // Day 57 would be 26 April; 56 under these conditions would be 25 April. Both move
             // back a week so Easter never falls after 25 April.
-            if (intDom == 57 || (intDom == 56 && intDayInWeek2 == 6 && intAstroCorrection > 10))
+            if (intDom == 57 || (intDom == 56 && intDayInWeek2 == 6 && intGoldenNumber > 10))
             {
                 intDom = intDom - 7;
             }
@@ -56,9 +56,7 @@ namespace Prebib
                 intMjesec = 3;
             }
 
-            int intDay = intDom;
-
-            DateTime uskrs = new DateTime(intGodina, intMjesec, intDay);
+            DateTime uskrs = new DateTime(intGodina, intMjesec, intDom);
 
             return uskrs;
         }
