@@ -317,7 +317,7 @@ namespace Prebib
             try
             {
                 //--- Maksimalna visina i širina forme je ograničena visinom i širinom MDI forme --
-                int intKViso = Kalendar.Height;
+                int intVisinaKalendara = Kalendar.Height;
 
                 //---- Postavljanje širine prozora na minimalu i maksimalnu širinu --
                 if (Kalendar.Width + 10 < 360)
@@ -330,10 +330,10 @@ namespace Prebib
                 else
                     this.Width = Kalendar.Width + 20;
                 //---- Postavljanje visine prozora na minimalu i maksimalnu širinu --
-                if (intKViso + 150 < 408)
+                if (intVisinaKalendara + 150 < 408)
                     this.Height = 408;
                 else
-                    this.Height = intKViso + 190;
+                    this.Height = intVisinaKalendara + 190;
 
                 
                 //--- Promjena položaja i poveličine prozora za tekst čitanja ---------
@@ -774,7 +774,7 @@ namespace Prebib
                 bySQLDan = 0;
                 int intGodina = datDatum.Year;
                 DateTime datAdvent = Datumi.DatumAdvent(intGodina);
-                DateTime datImac = new DateTime(intGodina, 11, 30);
+                DateTime datSvAndrija = new DateTime(intGodina, 11, 30);
                 DateTime datBDM = new DateTime(intGodina, 12, 8);
 
                 if (datBDM.DayOfWeek == DayOfWeek.Sunday)
@@ -825,7 +825,7 @@ namespace Prebib
                 //------ Spec. slučajevi
                     else
                     {
-                        if (datDatum == datImac)
+                        if (datDatum == datSvAndrija)
                         {
                             strSQLVrijeme = "Blagdani";
                             bySQLDan = 22;
@@ -836,7 +836,7 @@ namespace Prebib
                             // The weekday becomes 1 to 7 with Sunday as 1: DayOfWeek.Sunday is 0,
                             // so Monday gives 2 and Saturday gives 7. The same mapping is used in
                             // every season.
-                            bySQLDan = Convert.ToByte((DayOfWeek)(datDatum.DayOfWeek + 1));
+                            bySQLDan = Convert.ToByte(datDatum.DayOfWeek + 1);
                             bySQLTjedan = FunTjedan(datDatum,datAdvent,0);
                         }
                     }
@@ -873,8 +873,8 @@ namespace Prebib
                 else
                     datBozZav = new DateTime(intGodina, 12, 1);
 
-                DateTime datNovac = new DateTime(intGodina, 1, 1);
-                DateTime dateAsarajCrjJez = new DateTime(intGodina, 1, 6);
+                DateTime datNovaGodina = new DateTime(intGodina, 1, 1);
+                DateTime datBogojavljenje = new DateTime(intGodina, 1, 6);
                 DateTime datKrstenje = Datumi.DatumKrstenja(intGodina);
 
                 //------ Spec. slučajevi
@@ -906,12 +906,12 @@ namespace Prebib
                     bySQLTjedan = 2;
                     bySQLDan = 1;
                 }
-                else if (datDatum == datNovac)
+                else if (datDatum == datNovaGodina)
                 {
                     bySQLDan = 1;
                     strSQLCiklus = "cc";
                 }
-                else if (datDatum == dateAsarajCrjJez)
+                else if (datDatum == datBogojavljenje)
                 {
                     bySQLDan = 6;
                     strSQLCiklus = "cc";
@@ -925,7 +925,7 @@ namespace Prebib
                     // the Sunday after the octave under "ABC", week 2. Sundays after 25 December
                     // give Holy Family, week 1.
                     double dblTotDana = datDatum.Subtract(datBozic).TotalDays;
-                    if (datDatum == datNovac)  //{ nedjelja unutar oktave Božića }
+                    if (datDatum == datNovaGodina)  //{ nedjelja unutar oktave Božića }
                         bySQLDan = 1;
                     else if (dblTotDana < 0 && dblTotDana > -358)    //{ nedjelja prije Božića iza Svih svetih }
                     {
@@ -977,32 +977,32 @@ namespace Prebib
                 int intGodina = datDatum.Year;
                 DateTime datIvanKrstDan = new DateTime(intGodina, 6, 22);
                 DateTime datPetPetraPavla = new DateTime(intGodina, 6, 29);
-                DateTime datGospodLazAss = new DateTime(intGodina, 8, 15);
-                DateTime datKtjeDuhovi = datDatumUskrsa.AddDays(49);
-                DateTime datCetvrKorPon = datDatumUskrsa.AddDays(-46);
+                DateTime datVelikaGospa = new DateTime(intGodina, 8, 15);
+                DateTime datDuhovi = datDatumUskrsa.AddDays(49);
+                DateTime datCistaSrijeda = datDatumUskrsa.AddDays(-46);
                 DateTime datKrstenje = Datumi.DatumKrstenja(intGodina);
                 DateTime datAdvent = Datumi.DatumAdvent(intGodina);
-                DateTime datDragTijeKr = new DateTime(intGodina, 5, 14);
-                if (datDragTijeKr.DayOfWeek == DayOfWeek.Sunday)
-                    datDragTijeKr = datDragTijeKr.AddDays(1);
+                DateTime datSvMatija = new DateTime(intGodina, 5, 14);
+                if (datSvMatija.DayOfWeek == DayOfWeek.Sunday)
+                    datSvMatija = datSvMatija.AddDays(1);
                 bool blnObicniDan = false;
 
                 // { -----{--- Proteže se na SRIJEDU prije FABA-->} ---}
                 // {uključuju Svetkovine kao Obljetnice, Duhovsku nedjelju i niže Svetkovine Marijine}
 
-                if (datDatum == datKtjeDuhovi.AddDays(7))
+                if (datDatum == datDuhovi.AddDays(7))
                 {
                     strSQLVrijeme = "Svetkovine";
                     strSQLCiklus = ABC_godina(intGodina);
                     bySQLDan = 16;
                 }
-                else if (datDatum == datKtjeDuhovi.AddDays(11))
+                else if (datDatum == datDuhovi.AddDays(11))
                 {
                     strSQLVrijeme = "Svetkovine";
                     strSQLCiklus = ABC_godina(intGodina);
                     bySQLDan = 17;
                 }
-                else if (datDatum == datKtjeDuhovi.AddDays(19))
+                else if (datDatum == datDuhovi.AddDays(19))
                 {
                     strSQLVrijeme = "Svetkovine";
                     strSQLCiklus = ABC_godina(intGodina);
@@ -1069,8 +1069,8 @@ namespace Prebib
                     strSQLVrijeme = "Svetkovine";
                     bySQLDan = 8;
                 }
-                else if (datDatum == datGospodLazAss.AddDays(-1))
-                // { Gospa Lazetska }
+                else if (datDatum == datVelikaGospa.AddDays(-1))
+                // { Velika Gospa }
                 {
                     frmIzbor = new frmIzborMise();
                     frmIzbor.rbIzbor1.Checked = true;
@@ -1087,7 +1087,7 @@ namespace Prebib
                         bySQLDan = 9;
                     }
                 }
-                else if (datDatum == datGospodLazAss) //{ Gospa Lazetska }
+                else if (datDatum == datVelikaGospa) //{ Velika Gospa }
                 {
                     strSQLVrijeme = "Svetkovine";
                     bySQLDan = 10;
@@ -1120,7 +1120,7 @@ namespace Prebib
 
                 // Before Ash Wednesday the week counts from the Baptism. For example, a Sunday 7
                 // days after the Baptism gives 7 / 7 + 1 = 2.
-                if (datDatum < datCetvrKorPon) //{ Od Krštenja Gosp. do Četvrtka preko tjedna korizme }
+                if (datDatum < datCistaSrijeda) //{ Od Krštenja Gosp. do Četvrtka preko tjedna korizme }
                 {
                     if (datDatum.DayOfWeek == DayOfWeek.Sunday)
                     {
@@ -1151,15 +1151,15 @@ namespace Prebib
                     }
 
                 }
-                else if (datDatum > datKtjeDuhovi)
+                else if (datDatum > datDuhovi)
                     //{ Od FABA do početka Došašća uključujući Duhovsku nedjelju }
                 {
                     // Weeks resume after Pentecost at 35 minus the whole weeks left until Advent.
                     // This makes the last week before Advent always 34, whatever the Easter date.
-                    double dblUkupnoDana = datAdvent.Subtract(datKtjeDuhovi).TotalDays;
+                    double dblUkupnoDana = datAdvent.Subtract(datDuhovi).TotalDays;
                     //----{ provjera broja dana traje li pon krug 34 ili 33 }----
                     int intKrug = 35 - (int)(dblUkupnoDana / 7);
-                    DateTime datTjDuha = datKtjeDuhovi;
+                    DateTime datTjDuha = datDuhovi;
                     // For example, with 182 days from Pentecost to Advent, intKrug is 35 - 26 = 9.
                     // A Sunday 14 days after Pentecost then gives 2 + 9 = 11.
                     byte byKrugDrug = (byte)((datDatum.Subtract(datTjDuha).TotalDays / 7) + intKrug);
@@ -1170,7 +1170,7 @@ namespace Prebib
                         bySQLTjedan = byKrugDrug;
                         bySQLDan = 1;
                     }
-                    else if (datDatum == datKtjeDuhovi.AddDays(1)) //{ ponedjeljak iza Pedesetnice }
+                    else if (datDatum == datDuhovi.AddDays(1)) //{ ponedjeljak iza Pedesetnice }
                     {
                         strSQLVrijeme = "Blagdani";
                         bySQLDan = 6;
@@ -1180,12 +1180,12 @@ namespace Prebib
                         strSQLVrijeme = "Blagdani";
                         bySQLDan = 7;
                     }
-                    else if (datDatum == datKtjeDuhovi.AddDays(20)) //{ Bl. Dj. Marija majka Crkve }
+                    else if (datDatum == datDuhovi.AddDays(20)) //{ Bl. Dj. Marija majka Crkve }
                     {
                         strSQLVrijeme = "Blagdani";
                         bySQLDan = 9;
                     }
-                    else if (datDatum == datDragTijeKr) //{ Tijelovo }
+                    else if (datDatum == datSvMatija) //{ Sv. Matija }
                     {
                         strSQLVrijeme = "Blagdani";
                         bySQLDan = 5;
@@ -1312,10 +1312,10 @@ namespace Prebib
                 bySQLDan = 0;
                 strSQLCiklus = "cc";
                 int intGodina = datDatum.Year;
-                DateTime datCetvrKorPon = datDatumUskrsa.AddDays(-46);
+                DateTime datCistaSrijeda = datDatumUskrsa.AddDays(-46);
                 // 22 February (Chair of St Peter) can fall in Lent and then replaces the Lenten
                 // weekday.
-                DateTime datProzDoBlagCetr = new DateTime(intGodina, 2, 22);
+                DateTime datKatedraSvPetra = new DateTime(intGodina, 2, 22);
 
                 // St Joseph and the Annunciation, when they fall in Lent, replace the Lenten day.
                 if (datDatum == datSvJosip)
@@ -1329,7 +1329,7 @@ namespace Prebib
                         bySQLDan = 3;
                     }
                 // Ash Wednesday has its own row: cycle "PEP", week 0, day 4.
-                else if (datDatum == datCetvrKorPon)
+                else if (datDatum == datCistaSrijeda)
                     {
                         strSQLCiklus = "PEP";
                         bySQLTjedan = 0;
@@ -1342,11 +1342,11 @@ namespace Prebib
                         // 1: (4 - 4) / 7 + 1 = 1. Thursday to Saturday after Ash Wednesday fall
                         // below zero and give week 0, which OpisDana shows as the days after Ash
                         // Wednesday.
-                        bySQLTjedan = FunTjedan(datDatum, datCetvrKorPon, 4);
+                        bySQLTjedan = FunTjedan(datDatum, datCistaSrijeda, 4);
                         strSQLCiklus = ABC_godina(intGodina);
                         bySQLDan = 1;
                     }
-                else if (datDatum == datProzDoBlagCetr)
+                else if (datDatum == datKatedraSvPetra)
                     {
                         strSQLVrijeme = "Blagdani";
                         bySQLDan = 2;
@@ -1354,8 +1354,8 @@ namespace Prebib
 
                     else
                     {
-                        bySQLTjedan = FunTjedan(datDatum, datCetvrKorPon, 4);
-                        bySQLDan = Convert.ToByte((DayOfWeek)(datDatum.DayOfWeek + 1));
+                        bySQLTjedan = FunTjedan(datDatum, datCistaSrijeda, 4);
+                        bySQLDan = Convert.ToByte(datDatum.DayOfWeek + 1);
                     }
             }
             catch (Exception ex)
@@ -1430,7 +1430,7 @@ namespace Prebib
                  {
                      strSQLCiklus = strABCGod;
                      bySQLTjedan = 0;
-                     bySQLDan = Convert.ToByte((DayOfWeek)(datDatum.DayOfWeek + 1));
+                     bySQLDan = Convert.ToByte(datDatum.DayOfWeek + 1);
                  }
                 else if (datDatum == datDatumUskrsa.AddDays(39))
                  {
@@ -1521,7 +1521,7 @@ namespace Prebib
                         else
                         {
                             bySQLTjedan = FunTjedan(datDatum, datDatumUskrsa, 0);
-                            bySQLDan = Convert.ToByte((DayOfWeek)(datDatum.DayOfWeek + 1));
+                            bySQLDan = Convert.ToByte(datDatum.DayOfWeek + 1);
                         }
                     }
             }
