@@ -646,7 +646,7 @@ namespace Prebib
             try
             {
                 int intPom = 0;
-                String strOVAKvoj = "";
+                String strKraticaKnjige = "";
                 // Leading spaces are skipped. An all-space or empty string throws inside
                 // Substring, and the catch returns "".
                 String strKar = strCitanje.Substring(0, 1);
@@ -657,13 +657,13 @@ namespace Prebib
                 }
                 do
                 {
-                    strOVAKvoj = strOVAKvoj + strKar;
+                    strKraticaKnjige = strKraticaKnjige + strKar;
                     // After a digit, such as a book number, one character is skipped and replaced
                     // by a single space. With this, "1 Kor" yields "1 Kor" whatever separator was
                     // typed.
                     if ((IsInteger(strKar)))
                     {
-                        strOVAKvoj = strOVAKvoj + " ";
+                        strKraticaKnjige = strKraticaKnjige + " ";
                         intPom = intPom + 1;
                     }
                     intPom = intPom + 1;
@@ -681,7 +681,7 @@ namespace Prebib
                     intPozicija = intPom + 1;
                 else
                     intPozicija = intPom;
-                return strOVAKvoj;
+                return strKraticaKnjige;
             }
             catch (Exception ex)
             {
@@ -699,7 +699,7 @@ namespace Prebib
                 // An empty remainder, or a cursor already past the end, throws here. The catch
                 // then returns null, and IsInteger treats null as a number.
                 strZnak = strCitanje.Substring(intPom, 1);
-                String strOVAKvoj = "";
+                String strCitPom = "";
                 // Runs of space, "-" and "," between tokens are skipped, so "3, 16" and "3,16"
                 // read the same.
                 while ((strZnak == " ") || (strZnak == "-") || (strZnak == ","))
@@ -709,7 +709,7 @@ namespace Prebib
                 }
                 while ((strZnak != ",") && (strZnak != "-") && (strZnak != " ") && (strZnak != null))
                 {
-                    strOVAKvoj = strOVAKvoj + strZnak;
+                    strCitPom = strCitPom + strZnak;
                     intPom = intPom + 1;
                     if (intPom < strCitanje.Length)
                         strZnak = strCitanje.Substring(intPom, 1);
@@ -718,7 +718,7 @@ namespace Prebib
                 }
                 // The cursor moves one past the delimiter that stopped the read.
                 intPozicija = intPom + 1;
-                return strOVAKvoj.Trim();
+                return strCitPom.Trim();
             }
             catch (Exception ex)
             {
