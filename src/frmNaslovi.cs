@@ -24,9 +24,9 @@ namespace Prebib {
     private void frmNaslovi_Load(object sender, EventArgs e) {
       try {
         int intUkupanBrojNaslova;
-        string v;
+        string strNadredeni;
       
-        string p = "Bib";
+        string strKorijen = "Bib";
         string strPredzadnji = "";
         string strZadnji = "";
         string strPrethodni = "";
@@ -50,15 +50,15 @@ namespace Prebib {
         TreeView1.Nodes.Add("BIB", "BIBLIJA");
       
 				for (int iB = 1; iB < intUkupanBrojNaslova; iB++) {
-          v = poljeNaslova[iB].Relative;
-          if (v == p) {
+          strNadredeni = poljeNaslova[iB].Relative;
+          if (strNadredeni == strKorijen) {
             TreeNode2 = new System.Windows.Forms.TreeNode();
 						TreeNode2.Name = poljeNaslova[iB].Kljuc;
 						TreeNode2.Text = poljeNaslova[iB].Text;
 						TreeNode2.Tag = poljeNaslova[iB].ID;
             TreeView1.Nodes[0].Nodes.Add(TreeNode2);
             strPredzadnji = TreeNode2.Name;
-					} else if (v == strPredzadnji) {
+					} else if (strNadredeni == strPredzadnji) {
             TreeNode2 = new System.Windows.Forms.TreeNode();
 						TreeNode2.Name = poljeNaslova[iB].Kljuc;
 						TreeNode2.Text = poljeNaslova[iB].Text;
@@ -66,7 +66,7 @@ namespace Prebib {
 						if (poljeNaslova[iB].PocPoglavlje != 0) TreeNode2.ForeColor = System.Drawing.Color.Blue;
             TreeView1.Nodes[0].Nodes[strPredzadnji].Nodes.Add(TreeNode2);
             strZadnji = TreeNode2.Name;
-					} else if (v == strZadnji) {
+					} else if (strNadredeni == strZadnji) {
             TreeNode2 = new System.Windows.Forms.TreeNode();
 						TreeNode2.Name = poljeNaslova[iB].Kljuc;
 						TreeNode2.Text = poljeNaslova[iB].Text;
@@ -74,7 +74,7 @@ namespace Prebib {
 						if (poljeNaslova[iB].PocPoglavlje != 0) TreeNode2.ForeColor = System.Drawing.Color.Blue;
             TreeView1.Nodes[0].Nodes[strPredzadnji].Nodes[strZadnji].Nodes.Add(TreeNode2);
             strPrethodni = TreeNode2.Name;
-					} else if (v == strPrethodni) {
+					} else if (strNadredeni == strPrethodni) {
             TreeNode2 = new System.Windows.Forms.TreeNode();
 						TreeNode2.Name = poljeNaslova[iB].Kljuc;
 						TreeNode2.Text = poljeNaslova[iB].Text;
@@ -82,7 +82,7 @@ namespace Prebib {
 						if (poljeNaslova[iB].PocPoglavlje != 0) TreeNode2.ForeColor = System.Drawing.Color.Blue;
             TreeView1.Nodes[0].Nodes[strPredzadnji].Nodes[strZadnji].Nodes[strPrethodni].Nodes.Add(TreeNode2);
             strTekuci = TreeNode2.Name;
-					} else if (v == strTekuci) {
+					} else if (strNadredeni == strTekuci) {
             TreeNode2 = new System.Windows.Forms.TreeNode();
 						TreeNode2.Name = poljeNaslova[iB].Kljuc;
 						TreeNode2.Text = poljeNaslova[iB].Text;
@@ -90,7 +90,7 @@ namespace Prebib {
 						if (poljeNaslova[iB].PocPoglavlje != 0) TreeNode2.ForeColor = System.Drawing.Color.Blue;
             TreeView1.Nodes[0].Nodes[strPredzadnji].Nodes[strZadnji].Nodes[strPrethodni].Nodes[strTekuci].Nodes.Add(TreeNode2);
             strSlijedeci = TreeNode2.Name;
-					} else if (v == strSlijedeci) {
+					} else if (strNadredeni == strSlijedeci) {
             TreeNode2 = new System.Windows.Forms.TreeNode();
 						TreeNode2.Name = poljeNaslova[iB].Kljuc;
 						TreeNode2.Text = poljeNaslova[iB].Text;
@@ -183,22 +183,22 @@ namespace Prebib {
 				List<int> lstRedakID = naslovi.Select(c => c.RedakID).ToList();
 
 				//predefiniram (ili resetiram) vrijednosti varijabli
-				int intPocniSaRetkoval = 0;
+				int intPocniSaRetkom = 0;
 				int intZavrsiSaRetkom = 0;
 				//ovisno o broju zapisa u listi pripisuju se vrijednosti pocetnog i završnog retka za izvršavanje
 				if (lstRedakID.Count() == 1) {
-					intPocniSaRetkoval = lstRedakID[0].ToString().Trim().Length > 0 ? lstRedakID[0] : 0;
-					lstRedakID.Add(intPocniSaRetkoval);
+					intPocniSaRetkom = lstRedakID[0].ToString().Trim().Length > 0 ? lstRedakID[0] : 0;
+					lstRedakID.Add(intPocniSaRetkom);
 					intZavrsiSaRetkom = lstRedakID[1].ToString().Trim().Length > 0 ? lstRedakID[1] : 666666666;
 				} else if (lstRedakID.Count() == 2) {
-					intPocniSaRetkoval = lstRedakID[0].ToString().Trim().Length > 0 ? lstRedakID[0] : 0;
+					intPocniSaRetkom = lstRedakID[0].ToString().Trim().Length > 0 ? lstRedakID[0] : 0;
 					intZavrsiSaRetkom = lstRedakID[1].ToString().Trim().Length > 0 ? lstRedakID[1] : 666666666;
 				} else return;
                       
         var odokle = from redovi in db1.tblBib
                      join knjige in db1.tblKraticeKnjiga
                      on redovi.BrojKnjige equals knjige.BrojKnjige
-										 where redovi.RedakID >= intPocniSaRetkoval && redovi.RedakID <= intZavrsiSaRetkom
+										 where redovi.RedakID >= intPocniSaRetkom && redovi.RedakID <= intZavrsiSaRetkom
 										 orderby redovi.RedakID
                      select new listaReadaka {
 											 Naslov_knjige = knjige.NaslovKnjige,
@@ -219,12 +219,12 @@ namespace Prebib {
           frmU3.Show();
         }
 			
-        int a = lstOdokle.Count();
+        int intBrojRedaka = lstOdokle.Count();
 
-        if (200 + (a * 23) > (this.Parent.Height - 80)) {
+        if (200 + (intBrojRedaka * 23) > (this.Parent.Height - 80)) {
 					frmU3.Size = new System.Drawing.Size(this.Parent.Width - 500, this.Parent.Height - 80);
 				} else {
-					frmU3.Size = new System.Drawing.Size(MdiParent.Width - this.Width - 100, 200 + a * 23);
+					frmU3.Size = new System.Drawing.Size(MdiParent.Width - this.Width - 100, 200 + intBrojRedaka * 23);
 				}
         PunjenjeRTF(lstOdokle, strNaslovIzTabele);
       } catch (System.Exception ex) {
@@ -343,7 +343,7 @@ namespace Prebib {
     #region ProceduraZaPUNJENJERichTextBoxControle
     private void PunjenjeRTF(List<listaReadaka> lstOdabrani, string strOdabraniNaslov) {
       try {
-				string e = @"\par ";
+				string paragraf = @"\par ";
 				int intBrojZapisa = lstOdabrani.Count();
         string strPrethodniNaslovKnjige = lstOdabrani[0].Naslov_knjige;
         int intPrethodnoPoglavlje = lstOdabrani[0].Broj_poglavlja;
@@ -354,17 +354,17 @@ namespace Prebib {
         sb.Append(@"{\fonttbl{\f0\fswiss\fprq2\fcharset238 Verdana}}");
         sb.Append(@"{\colortbl\red0\green0\blue0;\red255\green0\blue0;\red0\green128\blue0;\red0\green0\blue128;}");
         sb.Append(@"\li300\ri300\f0\fs24");
-        sb.Append(@"{\b\fs30\cf1 " + lstOdabrani[0].Naslov_knjige + e + "}");
-        sb.Append(@"{\b\fs25\cf3 " + strOdabraniNaslov + e + "}");
+        sb.Append(@"{\b\fs30\cf1 " + lstOdabrani[0].Naslov_knjige + paragraf + "}");
+        sb.Append(@"{\b\fs25\cf3 " + strOdabraniNaslov + paragraf + "}");
         sb.Append(@"{\b\fs40 " + lstOdabrani[0].Broj_poglavlja.ToString() + "}");
 				for (int i = 0; i < intBrojZapisa; i++) {
 					if (lstOdabrani[i].Naslov_knjige != strPrethodniNaslovKnjige) { //da se u prvu petlju ne ide ako nije razlicit String
 						strPrethodniNaslovKnjige = lstOdabrani[i].Naslov_knjige;
-						sb.Append(e + e + @"{\b\fs30\cf1 " + lstOdabrani[i].Naslov_knjige + "}");
+						sb.Append(paragraf + paragraf + @"{\b\fs30\cf1 " + lstOdabrani[i].Naslov_knjige + "}");
 					}
 					if (lstOdabrani[i].Broj_poglavlja != intPrethodnoPoglavlje) {
 						intPrethodnoPoglavlje = lstOdabrani[i].Broj_poglavlja;
-						sb.Append(e + @"{\b\fs40 " + lstOdabrani[i].Broj_poglavlja.ToString().Trim() + "}");
+						sb.Append(paragraf + @"{\b\fs40 " + lstOdabrani[i].Broj_poglavlja.ToString().Trim() + "}");
 					}
 					sb.Append(" {\\up\\fs24 " + lstOdabrani[i].Broj_retka.Trim() + "} " + lstOdabrani[i].Tekst_retka);
 				}
