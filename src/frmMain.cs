@@ -37,9 +37,9 @@ namespace Prebib
 
                 // Centres the button row. For example, with a 1535 px form, (1535 - 1085) / 2 =
                 // 225.
-                flowLayoutPanel1.Left = Convert.ToInt32((iSirina - flowLayoutPanel1.Width) / 2);
+                flowLayoutPanel1.Left = (iSirina - flowLayoutPanel1.Width) / 2;
 
-                lblFavorit.Left = Convert.ToInt32((iSirina - lblFavorit.Width) / 2);
+                lblFavorit.Left = (iSirina - lblFavorit.Width) / 2;
 
                 lblOznaka.Left = lblFavorit.Left;
 
@@ -111,7 +111,7 @@ namespace Prebib
                 iSirina = this.Size.Width;
                 iVisina = this.Size.Height; 
 
-                lblFavorit.Left = Convert.ToInt32((iSirina - lblFavorit.Width) / 2);
+                lblFavorit.Left = (iSirina - lblFavorit.Width) / 2;
                 lblOznaka.Left = lblFavorit.Left;
 
                 
@@ -120,7 +120,7 @@ namespace Prebib
                 if (iSirina < iMinwidth+40) //smanjuje širinu
                 {
                     flowLayoutPanel1.Width = iSirina-40;
-                    flowLayoutPanel1.Left = Convert.ToInt32((iSirina - flowLayoutPanel1.Width) / 2);
+                    flowLayoutPanel1.Left = (iSirina - flowLayoutPanel1.Width) / 2;
                     flowLayoutPanel1.Height = 300;
                     flowLayoutPanel1.Top = iVisina - 400;
                 }
@@ -128,11 +128,11 @@ namespace Prebib
                 {
                     
                     flowLayoutPanel1.Height = 150;
-                    flowLayoutPanel1.Width = 1090;
+                    flowLayoutPanel1.Width = iMinwidth;
                     flowLayoutPanel1.Top = iVisina - 300;
                     // The fixed 1090 keeps the single row centred no matter what width an earlier
                     // narrow pass left.
-                    flowLayoutPanel1.Left = Convert.ToInt32((iSirina - iMinwidth) / 2);
+                    flowLayoutPanel1.Left = (iSirina - iMinwidth) / 2;
                 }
             }
             catch(Exception ex)
@@ -235,7 +235,7 @@ namespace Prebib
                 String sRev = Application.ProductVersion; //uzimam aktuelnu verziju
 
                 sVerzija = "verzija=" + sRev.Substring(0, 3); //zbog objavljivanja kao revizija npr. 5.01.0011
-                sRevizija = "&revizija=" + sRev.Substring(4, (sRev.Length) - (4)); //da se dobivaju valjani podaci
+                sRevizija = "&revizija=" + sRev.Substring(4, sRev.Length - 4); //da se dobivaju valjani podaci
                 sURL = "http://www.biblija.example/update.php?" + sVerzija + sRevizija;
                 // Hands the URL to the shell, which opens the default browser.
                 System.Diagnostics.Process.Start(sURL);
