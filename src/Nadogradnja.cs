@@ -31,10 +31,9 @@ namespace Prebib
                     info = ad.CheckForDetailedUpdate();
 
                 }
-                catch (DeploymentDownloadException dde)
+                catch (DeploymentDownloadException)
                 {
                     // u slučaju greške izlazi iz funkcije (nema nadogradnje)
-                    string s = dde.ToString();
                     // Download failures return silently, so a missing connection does not show a
                     // dialog at startup.
                     return;

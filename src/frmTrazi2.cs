@@ -243,8 +243,8 @@ public partial class frmTrazi2 : Form
 			// cmbDo is enabled only under optTrazi7, so bindings made by other options do not fill
 			// it.
 			if (cmbDo.Enabled == true) {
-				var priv = (byte)cmbOd.SelectedValue;
-				var query = db.tblKraticeKnjiga.Where(c => c.BrojKnjige > priv)
+				var byOdKnjige = (byte)cmbOd.SelectedValue;
+				var query = db.tblKraticeKnjiga.Where(c => c.BrojKnjige > byOdKnjige)
 					.Select(c => new { noviBK = c.BrojKnjige, novaKK = c.NaslovKnjige });
 				Dictionary<byte, string> SelBook = query.ToDictionary(n => n.noviBK, p => p.novaKK);
 				cmbDo.DataSource = new BindingSource(SelBook, null);
